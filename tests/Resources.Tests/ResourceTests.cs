@@ -9,9 +9,6 @@ public class ResourceTests
     // Classes whose designer comments give no values; their .resx files come in the "Values from the keys" issues.
     static readonly string[] PendingClasses =
     {
-        "Resources.ACC.Permission", "Resources.PRD.ProductLineLocationDetail", "Resources.BIL.BillMstr",
-        "Resources.MD.Party", "Resources.MD.Region", "Resources.INP.InspectMaster", "Resources.INP.InspectResult",
-        "Resources.INP.InspectResultExt", "Resources.INP.RejectDetail", "Resources.INP.RejectMaster",
         "Resources.ORD.OrderMaster", "Resources.ORD.ShipmentMaster", "Resources.ORD.TransferHu",
         "Resources.INV.HuMapping", "Resources.INV.KanBanCard",
         "Resources.SCM.FlowMaster", "Resources.SCM.FlowDetail", "Resources.SCM.FlowStrategy", "Resources.SCM.PickStrategy",

@@ -9,8 +9,6 @@ public class ResourceTests
     // Classes whose designer comments give no values; their .resx files come in the "Values from the keys" issues.
     static readonly string[] PendingClasses =
     {
-        "Resources.ORD.OrderMaster", "Resources.ORD.ShipmentMaster", "Resources.ORD.TransferHu",
-        "Resources.INV.HuMapping", "Resources.INV.KanBanCard",
         "Resources.SCM.FlowMaster", "Resources.SCM.FlowDetail", "Resources.SCM.FlowStrategy", "Resources.SCM.PickStrategy",
         "Resources.MRP.FlowClassify", "Resources.MRP.MrpExScrap", "Resources.MRP.MrpExShiftPlan", "Resources.MRP.MrpExWorkHour",
         "Resources.MRP.MrpFiShiftPlan", "Resources.MRP.MrpMiPlan", "Resources.MRP.Quota",

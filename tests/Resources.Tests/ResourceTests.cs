@@ -6,27 +6,20 @@ using Xunit;
 
 public class ResourceTests
 {
-    // Classes whose designer comments give no values; their .resx files come in the "Values from the keys" issues.
-    static readonly string[] PendingClasses =
-    {
-        "Resources.SCM.FlowMaster", "Resources.SCM.FlowDetail", "Resources.SCM.FlowStrategy", "Resources.SCM.PickStrategy",
-        "Resources.MRP.FlowClassify", "Resources.MRP.MrpExScrap", "Resources.MRP.MrpExShiftPlan", "Resources.MRP.MrpExWorkHour",
-        "Resources.MRP.MrpFiShiftPlan", "Resources.MRP.MrpMiPlan", "Resources.MRP.Quota",
-    };
-
     [Fact]
     public void EveryPropertyOfEveryClassHasText()
     {
         var classes = typeof(Resources.ORD.ReceiptMaster).Assembly.GetExportedTypes()
-            .Where(t => t.Namespace.StartsWith("Resources.") && !PendingClasses.Contains(t.FullName))
+            .Where(t => t.Namespace.StartsWith("Resources."))
             .ToList();
-        Assert.Equal(53 - PendingClasses.Length, classes.Count);
+        Assert.Equal(53, classes.Count);
         foreach (var type in classes)
         {
             foreach (var property in type.GetProperties(BindingFlags.Public | BindingFlags.Static).Where(p => p.PropertyType == typeof(string)))
             {
                 var text = (string)property.GetValue(null);
                 Assert.False(string.IsNullOrEmpty(text), $"{type.FullName}.{property.Name} has no text");
+                Assert.NotEqual(property.Name, text);
             }
         }
     }
